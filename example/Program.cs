@@ -20,11 +20,11 @@ unsafe internal class Program
         Module1.MarshalUserPrivacySettingShowBio(null, &setting);
         var rule = new td.td_api.userPrivacySettingRuleAllowContacts();
         Module1.MarshalUserPrivacySettingRuleAllowContacts(null, &rule);
-        Console.WriteLine($"ep: {Telegram.Td.Api.ep.res.GetType().Name}, eq: {Telegram.Td.Api.eq.res.GetType().Name}, er: {Telegram.Td.Api.er.res.GetType().Name}");
+        Console.WriteLine($"update: {Telegram.Td.Api.UpdateResultHolder.res.GetType().Name}, setting: {Telegram.Td.Api.UserPrivacySettingResultHolder.res.GetType().Name}, rule: {Telegram.Td.Api.UserPrivacySettingRuleResultHolder.res.GetType().Name}");
 
         var bot = new td.td_api.userTypeBot { is_inline = true };
         Module1.MarshalUserTypeBot(null, &bot);
-        Console.WriteLine($"et: {Telegram.Td.Api.et.res.GetType().Name}, inline: {((Telegram.Td.Api.UserTypeBot)Telegram.Td.Api.et.res).IsInline}");
+        Console.WriteLine($"user type: {Telegram.Td.Api.UserTypeResultHolder.res.GetType().Name}, inline: {((Telegram.Td.Api.UserTypeBot)Telegram.Td.Api.UserTypeResultHolder.res).IsInline}");
         var curve = new td.td_api.vectorPathCommandCubicBezierCurve
         {
             start_control_point = new td.td_api.point { x = 0, y = 1 },
@@ -32,10 +32,10 @@ unsafe internal class Program
             end_point = new td.td_api.point { x = 4, y = 5 },
         };
         Module1.MarshalVectorPathCommandCubicBezierCurve(null, &curve);
-        var managed = (Telegram.Td.Api.VectorPathCommandCubicBezierCurve)Telegram.Td.Api.eu.res;
-        Console.WriteLine($"eu: {Show(managed.StartControlPoint)} {Show(managed.EndControlPoint)} {Show(managed.EndPoint)}");
+        var managed = (Telegram.Td.Api.VectorPathCommandCubicBezierCurve)Telegram.Td.Api.VectorPathCommandResultHolder.res;
+        Console.WriteLine($"curve: {Show(managed.StartControlPoint)} {Show(managed.EndControlPoint)} {Show(managed.EndPoint)}");
         Module1.MarshalUserTypeBot(null, null);
-        Console.WriteLine($"et after a null bot: {(Telegram.Td.Api.et.res == null ? "empty" : "set")}");
+        Console.WriteLine($"user type after a null bot: {(Telegram.Td.Api.UserTypeResultHolder.res == null ? "empty" : "set")}");
 
         byte source = 0x5A, target = 0;
         Module1.ConstructNativeRecord016(null, (NativeLayouts.NativeRecord016*)&target, (NativeLayouts.NativeRecord016*)&source);

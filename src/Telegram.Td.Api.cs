@@ -12,20 +12,20 @@ public abstract class UserType : BaseObject { }
 public abstract class VectorPathCommand : BaseObject { }
 
 public static class ResultHolder { public static BaseObject res; }
-public static class ep { public static Update res; }
-public static class eq { public static UserPrivacySetting res; }
-public static class er { public static UserPrivacySettingRule res; }
-public static class es { public static UserStatus res; }
-public static class et { public static UserType res; }
-public static class eu { public static VectorPathCommand res; }
+public static class UpdateResultHolder { public static Update res; }
+public static class UserPrivacySettingResultHolder { public static UserPrivacySetting res; }
+public static class UserPrivacySettingRuleResultHolder { public static UserPrivacySettingRule res; }
+public static class UserStatusResultHolder { public static UserStatus res; }
+public static class UserTypeResultHolder { public static UserType res; }
+public static class VectorPathCommandResultHolder { public static VectorPathCommand res; }
 
 public struct NativeObject { }
-public struct dps { }
-public struct dpt { }
-public struct dpu { }
-public struct dpv { }
-public struct dpw { }
-public struct dpx { }
+public struct UpdateNativeObject { }
+public struct UserPrivacySettingNativeObject { }
+public struct UserPrivacySettingRuleNativeObject { }
+public struct UserStatusNativeObject { }
+public struct UserTypeNativeObject { }
+public struct VectorPathCommandNativeObject { }
 
 public class Point : BaseObject
 {

@@ -15,8 +15,8 @@ public unsafe class Module1Tests
     static int SizeOf(ParameterInfo p) =>
         (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(p.ParameterType.GetElementType()).Invoke(null, null);
 
-    static readonly FieldInfo[] Slots = new[] { typeof(Telegram.Td.Api.ep), typeof(Telegram.Td.Api.eq), typeof(Telegram.Td.Api.er),
-        typeof(Telegram.Td.Api.es), typeof(Telegram.Td.Api.et), typeof(Telegram.Td.Api.eu) }.Select(s => s.GetField("res")).ToArray();
+    static readonly FieldInfo[] Slots = new[] { typeof(Telegram.Td.Api.UpdateResultHolder), typeof(Telegram.Td.Api.UserPrivacySettingResultHolder), typeof(Telegram.Td.Api.UserPrivacySettingRuleResultHolder),
+        typeof(Telegram.Td.Api.UserStatusResultHolder), typeof(Telegram.Td.Api.UserTypeResultHolder), typeof(Telegram.Td.Api.VectorPathCommandResultHolder) }.Select(s => s.GetField("res")).ToArray();
 
     [Fact]
     public void StoreLeavesItsOwnKindInResultHolder()
@@ -60,10 +60,10 @@ public unsafe class Module1Tests
     {
         var bot = new td.td_api.userTypeBot { is_inline = true };
         Module1.MarshalUserTypeBot(null, &bot);
-        Assert.True(((Telegram.Td.Api.UserTypeBot)Telegram.Td.Api.et.res).IsInline);
+        Assert.True(((Telegram.Td.Api.UserTypeBot)Telegram.Td.Api.UserTypeResultHolder.res).IsInline);
         bot.is_inline = false;
         Module1.MarshalUserTypeBot(null, &bot);
-        Assert.False(((Telegram.Td.Api.UserTypeBot)Telegram.Td.Api.et.res).IsInline);
+        Assert.False(((Telegram.Td.Api.UserTypeBot)Telegram.Td.Api.UserTypeResultHolder.res).IsInline);
 
         var curve = new td.td_api.vectorPathCommandCubicBezierCurve
         {
@@ -72,15 +72,15 @@ public unsafe class Module1Tests
             end_point = new td.td_api.point { x = -5, y = 6 },
         };
         Module1.MarshalVectorPathCommandCubicBezierCurve(null, &curve);
-        var managed = (Telegram.Td.Api.VectorPathCommandCubicBezierCurve)Telegram.Td.Api.eu.res;
+        var managed = (Telegram.Td.Api.VectorPathCommandCubicBezierCurve)Telegram.Td.Api.VectorPathCommandResultHolder.res;
         Assert.Equal((1.5, -2.0), (managed.StartControlPoint.X, managed.StartControlPoint.Y));
         Assert.Equal((3.0, 4.25), (managed.EndControlPoint.X, managed.EndControlPoint.Y));
         Assert.Equal((-5.0, 6.0), (managed.EndPoint.X, managed.EndPoint.Y));
 
         Module1.MarshalUserTypeBot(null, null);
         Module1.MarshalVectorPathCommandCubicBezierCurve(null, null);
-        Assert.Null(Telegram.Td.Api.et.res);
-        Assert.Null(Telegram.Td.Api.eu.res);
+        Assert.Null(Telegram.Td.Api.UserTypeResultHolder.res);
+        Assert.Null(Telegram.Td.Api.VectorPathCommandResultHolder.res);
     }
 
     [Fact]
