@@ -1,5 +1,5 @@
 // The managed result objects that Module1 converts native records into, the typed slots that its
-// Store and Marshal routines write, and the context types those routines take as t.
+// Store and Marshal routines write, and the native object types those routines take as t.
 namespace Telegram.Td.Api;
 
 public abstract class BaseObject { }

@@ -1,4 +1,4 @@
-// Stand-in for the native routines of the native client that Module1 calls: the paired release
+// Stand-in for the native routines of the native client that Module1 calls: the Destroy
 // routines, which dispose of a block in place by resetting it to its default, and the Copy routines,
 // which build a record in place at _Ptr from the record at t.
 unsafe internal partial class Module1
